@@ -16,14 +16,15 @@ namespace UnityEngine
 
     public static class PlayerPrefs
     {
-        static readonly Dictionary<string, double> values = File.Exists("PlayerPrefs.txt")
-            ? File.ReadLines("PlayerPrefs.txt").Select(line => line.Split('\t')).ToDictionary(pair => pair[0], pair => double.Parse(pair[1]))
+        const string path = "PlayerPrefs.txt";
+        static readonly Dictionary<string, double> values = File.Exists(path)
+            ? File.ReadLines(path).Select(line => line.Split('\t')).ToDictionary(pair => pair[0], pair => double.Parse(pair[1]))
             : new();
 
         public static void SetFloat(string key, float value) => values[key] = value;
         public static float GetFloat(string key, float defaultValue) => (float)values.GetValueOrDefault(key, defaultValue);
         public static void SetInt(string key, int value) => values[key] = value;
         public static int GetInt(string key) => (int)values.GetValueOrDefault(key);
-        public static void Save() => File.WriteAllLines("PlayerPrefs.txt", values.Select(pair => $"{pair.Key}\t{pair.Value}"));
+        public static void Save() => File.WriteAllLines(path, values.Select(pair => $"{pair.Key}\t{pair.Value}"));
     }
 }
